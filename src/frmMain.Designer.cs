@@ -752,6 +752,7 @@ namespace RFID_Modbus_Sample
             this.MaximizeBox = false;
             this.Name = "frmMain";
             this.Text = "Reamer Online Tester V4.0";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
             this.Load += new System.EventHandler(this.frmMain_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

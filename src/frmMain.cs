@@ -237,8 +237,10 @@ namespace RFID_Modbus_Sample
                 case 253: exc += "Not connected!"; break;
             }
 
+            MessageBox.Show(exc);
+
             // Issues a new read so a Modbus error does not end the polling chain.
-            MBmaster.ReadHoldingRegister(1, 0, 13);
+            MBmaster.ReadHoldingRegister(1, 16384, 13);
         }
 
         private void frmMain_Load(object sender, EventArgs e)
