@@ -1,7 +1,6 @@
 // Replaces the Modbus TCP client library that frmMain was written against, which is not to be had here:
 // a small Modbus TCP master with only the members the form calls, sending standard frames on a TCP socket.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
 using System.Threading;
@@ -19,8 +18,7 @@ namespace ModbusTCP
         // Events are raised where the Master was made, so the form's handlers run on its UI thread.
         private readonly SynchronizationContext context = SynchronizationContext.Current;
         private readonly NetworkStream stream;
-        // The callers' buffers for the replies of writes still on their way, oldest first.
-        private readonly Queue<byte[]> writeResults = new Queue<byte[]>();
+        private readonly object sending = new object();
         private bool lost;
 
         public Master(string ip, ushort port)
@@ -35,18 +33,19 @@ namespace ModbusTCP
 
         public void ReadHoldingRegister(int id, int startAddress, byte numInputs)
         {
-            Send(id, 3, startAddress, numInputs, new byte[0], null);
+            Send(id, 3, startAddress, numInputs, new byte[0]);
         }
 
+        // The form passes no buffer for the write's reply (result), and a write's reply raises no event.
         public void WriteMultipleRegister(int id, int startAddress, byte numRegs, byte[] values, byte[] result)
         {
             byte[] data = new byte[1 + numRegs * 2];
             data[0] = (byte)(numRegs * 2);
             Array.Copy(values, 0, data, 1, numRegs * 2);
-            Send(id, 16, startAddress, numRegs, data, result);
+            Send(id, 16, startAddress, numRegs, data);
         }
 
-        private void Send(int id, byte function, int startAddress, int count, byte[] data, byte[] result)
+        private void Send(int id, byte function, int startAddress, int count, byte[] data)
         {
             // MBAP header (transaction, protocol 0, length, unit), then function, address, count, data.
             byte[] frame = new byte[12 + data.Length];
@@ -60,15 +59,11 @@ namespace ModbusTCP
             frame[10] = (byte)(count >> 8);
             frame[11] = (byte)count;
             data.CopyTo(frame, 12);
-            lock (writeResults)
+            lock (sending)
             {
                 if (lost)
                 {
                     return;
-                }
-                if (function == 16)
-                {
-                    writeResults.Enqueue(result);
                 }
                 try
                 {
@@ -91,14 +86,6 @@ namespace ModbusTCP
                     byte[] pdu = ReadExactly(((header[4] << 8) | header[5]) - 1);
                     int id = (header[0] << 8) | header[1];
                     byte function = (byte)(pdu[0] & 0x7F);
-                    byte[] result = null;
-                    if (function == 16)
-                    {
-                        lock (writeResults)
-                        {
-                            result = writeResults.Count > 0 ? writeResults.Dequeue() : null;
-                        }
-                    }
                     if (pdu[0] >= 0x80)
                     {
                         byte exception = pdu[1];
@@ -109,10 +96,6 @@ namespace ModbusTCP
                         byte[] values = new byte[pdu[1]];
                         Array.Copy(pdu, 2, values, 0, values.Length);
                         Raise(() => OnResponseData?.Invoke(id, function, values));
-                    }
-                    else if (result != null)
-                    {
-                        Array.Copy(pdu, 1, result, 0, Math.Min(4, result.Length));
                     }
                 }
             }
@@ -140,7 +123,7 @@ namespace ModbusTCP
         // Reports a closed or failed connection once; nothing more is sent on it.
         private void Lose()
         {
-            lock (writeResults)
+            lock (sending)
             {
                 if (lost)
                 {
