@@ -239,8 +239,12 @@ namespace RFID_Modbus_Sample
 
             MessageBox.Show(exc);
 
-            // Issues a new read so a Modbus error does not end the polling chain.
-            MBmaster.ReadHoldingRegister(1, 16384, 13);
+            // Issues a new read so a Modbus error does not end the polling chain, while connected and
+            // unless the connection itself is gone.
+            if (cmdConnect.Text == "Disconnect" && exception != 254 && exception != 253)
+            {
+                MBmaster.ReadHoldingRegister(1, 16384, 13);
+            }
         }
 
         private void frmMain_Load(object sender, EventArgs e)
@@ -303,9 +307,10 @@ namespace RFID_Modbus_Sample
                     lblStartupMotorDwellTotal.Visible = false;
                     lblSpindleAdvanceDwellTotal.Visible = false;
                     lblSprayerDurationTotal.Visible = false;
-                    // The response handler calls MBmaster only while the button reads
+                    // The handlers call MBmaster only while the button reads
                     // "Disconnect", so the text changes before the master is dropped.
                     cmdConnect.Text = "Connect";
+                    MBmaster.Dispose();
                     MBmaster = null;
                     tmrNewData.Enabled = false;
                 }

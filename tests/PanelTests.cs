@@ -144,6 +144,14 @@ public class PanelTests
             Get<Button>(form, "cmdCycleStart").PerformClick();
             Get<Button>(form, "cmdConnect").PerformClick();
             Assert.Equal("Connect", Get<Button>(form, "cmdConnect").Text);
+            using (StandIn plc = new StandIn())
+            {
+                Connect(form);
+            }
+            // The loss is posted before the operator presses Disconnect and reaches the window after it.
+            Thread.Sleep(500);
+            Assert.Contains("Connection is lost!", MessageBoxText(Get<Button>(form, "cmdConnect").PerformClick));
+            Assert.Equal("Connect", Get<Button>(form, "cmdConnect").Text);
         }
     });
 

@@ -7,7 +7,7 @@ using System.Threading;
 
 namespace ModbusTCP
 {
-    public class Master
+    public class Master : IDisposable
     {
         public delegate void ResponseData(int id, byte function, byte[] values);
         public delegate void ExceptionData(int id, byte function, byte exception);
@@ -103,6 +103,19 @@ namespace ModbusTCP
             {
                 Lose();
             }
+            catch (ObjectDisposedException)
+            {
+            }
+        }
+
+        // Closes the connection; nothing more is sent or raised.
+        public void Dispose()
+        {
+            lock (sending)
+            {
+                lost = true;
+            }
+            stream.Close();
         }
 
         private byte[] ReadExactly(int count)
