@@ -128,7 +128,7 @@ namespace RFID_Modbus_Sample
             this.cmdConnect.TabIndex = 10;
             this.cmdConnect.Text = "Connect";
             this.cmdConnect.UseVisualStyleBackColor = true;
-            this.cmdConnect.Click += new System.EventHandler(this.cmdConnect_Click_1);
+            this.cmdConnect.Click += new System.EventHandler(this.cmdConnect_Click);
             // 
             // txtIP
             // 
@@ -568,7 +568,7 @@ namespace RFID_Modbus_Sample
             this.cmdAirBlast2.Text = "Air Blast 2";
             this.cmdAirBlast2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.cmdAirBlast2.UseVisualStyleBackColor = true;
-            this.cmdAirBlast2.CheckedChanged += new System.EventHandler(this.cmdAirBlast2_CheckedChanged_1);
+            this.cmdAirBlast2.CheckedChanged += new System.EventHandler(this.cmdAirBlast2_CheckedChanged);
             // 
             // cmdAirBlast1
             // 
@@ -681,7 +681,7 @@ namespace RFID_Modbus_Sample
             this.cmdCycleStart.TabIndex = 62;
             this.cmdCycleStart.Text = "Cycle Start";
             this.cmdCycleStart.UseVisualStyleBackColor = true;
-            this.cmdCycleStart.Click += new System.EventHandler(this.cmdCycleStart_Click_1);
+            this.cmdCycleStart.Click += new System.EventHandler(this.cmdCycleStart_Click);
             // 
             // pictureBox1
             // 

@@ -277,7 +277,7 @@ namespace RFID_Modbus_Sample
             }
         }
 
-        private void cmdConnect_Click_1(object sender, EventArgs e)
+        private void cmdConnect_Click(object sender, EventArgs e)
         {
             try
             {
@@ -344,7 +344,7 @@ namespace RFID_Modbus_Sample
 
         }
 
-        private void cmdCycleStart_Click_1(object sender, EventArgs e)
+        private void cmdCycleStart_Click(object sender, EventArgs e)
         {
             // Cycle start is bit value 1 of byte 1 and is cleared again after the next write.
             WriteData[1] = Convert.ToByte(WriteData[1] | Convert.ToByte("1"));
@@ -386,7 +386,7 @@ namespace RFID_Modbus_Sample
             Write = true;
         }
 
-        private void cmdAirBlast2_CheckedChanged_1(object sender, EventArgs e)
+        private void cmdAirBlast2_CheckedChanged(object sender, EventArgs e)
         {
             if (cmdAirBlast2.Checked)
             {
