@@ -91,7 +91,7 @@ namespace RFID_Modbus_Sample
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.label4 = new System.Windows.Forms.Label();
             this.lblInstalledVersion = new System.Windows.Forms.Label();
-            this.txtCurrentStep = new System.Windows.Forms.Label();
+            this.lblCurrentStep = new System.Windows.Forms.Label();
             this.groupBox1.SuspendLayout();
             this.groupBox3.SuspendLayout();
             this.groupBox2.SuspendLayout();
@@ -715,22 +715,22 @@ namespace RFID_Modbus_Sample
             this.lblInstalledVersion.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.lblInstalledVersion.Visible = false;
             // 
-            // txtCurrentStep
+            // lblCurrentStep
             // 
-            this.txtCurrentStep.AutoSize = true;
-            this.txtCurrentStep.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtCurrentStep.Location = new System.Drawing.Point(91, 167);
-            this.txtCurrentStep.Name = "txtCurrentStep";
-            this.txtCurrentStep.Size = new System.Drawing.Size(24, 25);
-            this.txtCurrentStep.TabIndex = 81;
-            this.txtCurrentStep.Text = "0";
+            this.lblCurrentStep.AutoSize = true;
+            this.lblCurrentStep.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCurrentStep.Location = new System.Drawing.Point(91, 167);
+            this.lblCurrentStep.Name = "lblCurrentStep";
+            this.lblCurrentStep.Size = new System.Drawing.Size(24, 25);
+            this.lblCurrentStep.TabIndex = 81;
+            this.lblCurrentStep.Text = "0";
             // 
             // frmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(710, 494);
-            this.Controls.Add(this.txtCurrentStep);
+            this.Controls.Add(this.lblCurrentStep);
             this.Controls.Add(this.lblInstalledVersion);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.pictureBox1);
@@ -830,7 +830,7 @@ namespace RFID_Modbus_Sample
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.Label txtCurrentStep;
+        private System.Windows.Forms.Label lblCurrentStep;
         private System.Windows.Forms.Label lblStartupMotorDwellTotal;
         private System.Windows.Forms.Label lblSprayerDurationTotal;
         private System.Windows.Forms.Label lblSpindleAdvanceDwellTotal;

@@ -406,7 +406,7 @@ namespace RFID_Modbus_Sample
             // after one refresh.
             if (NewData)
             {
-                txtCurrentStep.Text = ReadData[3].ToString();
+                lblCurrentStep.Text = ReadData[3].ToString();
                 // The version byte is in tenths, so 40 shows as "4.0".
                 Double iTemp = Convert.ToDouble(ReadData[21]) / 10;
                 lblInstalledVersion.Text = iTemp.ToString("F1");

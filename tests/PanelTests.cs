@@ -42,7 +42,7 @@ public class PanelTests
             using (StandIn plc = new StandIn("16384=0x2105", "16385=3", "16386=0x03E8", "16387=2000", "16388=3000", "16394=0x0028"))
             {
                 Connect(form);
-                Pump(() => Get<Control>(form, "txtCurrentStep").Text == "3");
+                Pump(() => Get<Control>(form, "lblCurrentStep").Text == "3");
                 Assert.Equal(0x2105, LitLamps(form));
                 Assert.Equal(new[] { "4.0", "1000", "2000", "3000" }, Totals.Select(name => Get<Control>(form, name).Text));
                 Assert.All(Totals, name => Assert.True(Get<Control>(form, name).Visible));
@@ -138,7 +138,7 @@ public class PanelTests
             using (StandIn plc = new StandIn("16385=3"))
             {
                 Connect(form);
-                Pump(() => Get<Control>(form, "txtCurrentStep").Text == "3");
+                Pump(() => Get<Control>(form, "lblCurrentStep").Text == "3");
                 Assert.Contains("Modbus says error: Connection is lost!", MessageBoxText(plc.Dispose));
             }
             Get<Button>(form, "cmdCycleStart").PerformClick();
