@@ -33,25 +33,25 @@ namespace RFID_Modbus_Sample
             Array.Copy(values, ReadData, 26);
 
             // Create a bitarray
-            BitArray RecordingOutput = new BitArray(8);
-            BitArray ControlWord = new BitArray(8);
+            BitArray StatusBits;
+            BitArray ControlWord;
 
             // While not connected every lamp is driven off by using all-zero bit sets.
             if (cmdConnect.Text == "Disconnect")
             {
                 // Byte 1 holds the running, error, reset clear, clamp open, nozzle and limit bits;
                 // byte 0 holds the output and option bits.
-                RecordingOutput = ByteToBits(values[1]);
+                StatusBits = ByteToBits(values[1]);
                 ControlWord = ByteToBits(values[0]);
             }
             else
             {
-                RecordingOutput = ByteToBits(0);
+                StatusBits = ByteToBits(0);
                 ControlWord = ByteToBits(0);
             }
             
             // Now eventually turn something on.
-            if (RecordingOutput[0])
+            if (StatusBits[0])
             {
                 shpRunning.BackColor = Color.Chartreuse;
 
@@ -60,7 +60,7 @@ namespace RFID_Modbus_Sample
             {
                 shpRunning.BackColor = Color.WhiteSmoke;
             }
-            if (RecordingOutput[1])
+            if (StatusBits[1])
             {
                 shpError.BackColor = Color.Red;
 
@@ -70,7 +70,7 @@ namespace RFID_Modbus_Sample
                 shpError.BackColor = Color.WhiteSmoke;
             }
 
-            if (RecordingOutput[3])
+            if (StatusBits[3])
             {
                 shpResetClear.BackColor = Color.Chartreuse;
 
@@ -80,7 +80,7 @@ namespace RFID_Modbus_Sample
                 shpResetClear.BackColor = Color.WhiteSmoke;
             }
 
-            if (RecordingOutput[4])
+            if (StatusBits[4])
             {
                 shpClampOpen.BackColor = Color.Chartreuse;
 
@@ -90,7 +90,7 @@ namespace RFID_Modbus_Sample
                 shpClampOpen.BackColor = Color.WhiteSmoke;
             }
 
-            if (RecordingOutput[7])
+            if (StatusBits[7])
             {
                 shpLowerLimit.BackColor = Color.Chartreuse;
 
@@ -135,7 +135,7 @@ namespace RFID_Modbus_Sample
             {
                 shpSpindleOn.BackColor = Color.WhiteSmoke;
             }
-            if (RecordingOutput[2])
+            if (StatusBits[2])
             {
                 shpNozzleDetect.BackColor = Color.Chartreuse;
 
@@ -144,7 +144,7 @@ namespace RFID_Modbus_Sample
             {
                 shpNozzleDetect.BackColor = Color.WhiteSmoke;
             }
-            if (RecordingOutput[5])
+            if (StatusBits[5])
             {
                 shpDoubleStrokeEnabled.BackColor = Color.Chartreuse;
 
