@@ -201,8 +201,8 @@ namespace RFID_Modbus_Sample
                     // Masking with 32 keeps only double stroke in byte 1, which drops cycle start
                     // (1) and reset (2); 112 = 16+32+64 keeps air blast 1, air blast 2 and wire
                     // cut in byte 0, which drops sprayer (2).
-                    WriteData[1] = Convert.ToByte(WriteData[1] & Convert.ToByte("32"));
-                    WriteData[0] = Convert.ToByte(WriteData[0] & Convert.ToByte("112"));
+                    WriteData[1] = Convert.ToByte(WriteData[1] & 32);
+                    WriteData[0] = Convert.ToByte(WriteData[0] & 112);
                     MBmaster.WriteMultipleRegister(1, 17408, 13, WriteData, results);
                     // Each response issues the next read, so this call keeps polling alive; if it
                     // is left out, updates stop after the first reply.
@@ -347,14 +347,14 @@ namespace RFID_Modbus_Sample
         private void cmdCycleStart_Click(object sender, EventArgs e)
         {
             // Cycle start is bit value 1 of byte 1 and is cleared again after the next write.
-            WriteData[1] = Convert.ToByte(WriteData[1] | Convert.ToByte("1"));
+            WriteData[1] = Convert.ToByte(WriteData[1] | 1);
             Write = true;
         }
 
         private void cmdReset_Click(object sender, EventArgs e)
         {
             // Reset is bit value 2 of byte 1 and lasts for one write only.
-            WriteData[1] = Convert.ToByte(WriteData[1] | Convert.ToByte("2"));
+            WriteData[1] = Convert.ToByte(WriteData[1] | 2);
             Write = true;
         }
 
@@ -362,12 +362,12 @@ namespace RFID_Modbus_Sample
         {
             if (cmdDoubleStroke.Checked)
             {
-                WriteData[1] = Convert.ToByte(WriteData[1] | Convert.ToByte("32"));
+                WriteData[1] = Convert.ToByte(WriteData[1] | 32);
             }
             else
             {
                 // 223 is every bit except 32, so this clears only double stroke.
-                WriteData[1] = Convert.ToByte(WriteData[1] & Convert.ToByte("223"));
+                WriteData[1] = Convert.ToByte(WriteData[1] & 223);
             }
             Write = true;
         }
@@ -376,12 +376,12 @@ namespace RFID_Modbus_Sample
         {
             if (cmdAirBlast1.Checked)
             {
-                WriteData[0] = Convert.ToByte(WriteData[0] | Convert.ToByte("16"));
+                WriteData[0] = Convert.ToByte(WriteData[0] | 16);
             }
             else
             {
                 // 239 clears only bit value 16.
-                WriteData[0] = Convert.ToByte(WriteData[0] & Convert.ToByte("239"));
+                WriteData[0] = Convert.ToByte(WriteData[0] & 239);
             }
             Write = true;
         }
@@ -390,12 +390,12 @@ namespace RFID_Modbus_Sample
         {
             if (cmdAirBlast2.Checked)
             {
-                WriteData[0] = Convert.ToByte(WriteData[0] | Convert.ToByte("32"));
+                WriteData[0] = Convert.ToByte(WriteData[0] | 32);
             }
             else
             {
                 // 223 clears only bit value 32.
-                WriteData[0] = Convert.ToByte(WriteData[0] & Convert.ToByte("223"));
+                WriteData[0] = Convert.ToByte(WriteData[0] & 223);
             }
             Write = true;
         }
@@ -422,12 +422,12 @@ namespace RFID_Modbus_Sample
         {
             if (cmdWireCut.Checked)
             {
-                WriteData[0] = Convert.ToByte(WriteData[0] | Convert.ToByte("64"));
+                WriteData[0] = Convert.ToByte(WriteData[0] | 64);
             }
             else
             {
                 // 191 clears only bit value 64.
-                WriteData[0] = Convert.ToByte(WriteData[0] & Convert.ToByte("191"));
+                WriteData[0] = Convert.ToByte(WriteData[0] & 191);
             }
             Write = true;
         }
@@ -477,7 +477,7 @@ namespace RFID_Modbus_Sample
         private void cmdSprayer_Click(object sender, EventArgs e)
         {
             // Sprayer is bit value 2 of byte 0 and is cleared after one write.
-            WriteData[0] = Convert.ToByte(WriteData[0] | Convert.ToByte("2"));
+            WriteData[0] = Convert.ToByte(WriteData[0] | 2);
             Write = true;
         }
 
