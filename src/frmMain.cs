@@ -408,8 +408,7 @@ namespace RFID_Modbus_Sample
             {
                 lblCurrentStep.Text = ReadData[3].ToString();
                 // The version byte is in tenths, so 40 shows as "4.0".
-                Double iTemp = Convert.ToDouble(ReadData[21]) / 10;
-                lblInstalledVersion.Text = iTemp.ToString("F1");
+                lblInstalledVersion.Text = (ReadData[21] / 10.0).ToString("F1");
                 // The totals are high byte first; for example bytes 3 and 232 read as 1000.
                 lblStartupMotorDwellTotal.Text = Convert.ToString((ReadData[4] << 8) | ReadData[5]);
                 lblSpindleAdvanceDwellTotal.Text = Convert.ToString((ReadData[6] << 8) | ReadData[7]);
@@ -444,8 +443,8 @@ namespace RFID_Modbus_Sample
             }
             // The value is split high byte first; for example 1000 gives WriteData[2] = 3 and
             // WriteData[3] = 232.
-            WriteData[3] = Convert.ToByte(Convert.ToInt16(txtStartupMotorDwell.Text) & 0xff);
-            WriteData[2] = Convert.ToByte(Convert.ToInt16(txtStartupMotorDwell.Text) >> 8);
+            WriteData[3] = Convert.ToByte(value & 0xff);
+            WriteData[2] = Convert.ToByte(value >> 8);
             Write = true;
         }
 
@@ -456,8 +455,8 @@ namespace RFID_Modbus_Sample
             {
                 return;
             }
-            WriteData[5] = Convert.ToByte(Convert.ToInt16(txtSpindleAdvanceDwell.Text) & 0xff);
-            WriteData[4] = Convert.ToByte(Convert.ToInt16(txtSpindleAdvanceDwell.Text) >> 8);
+            WriteData[5] = Convert.ToByte(value & 0xff);
+            WriteData[4] = Convert.ToByte(value >> 8);
             Write = true;
         }
 
@@ -468,8 +467,8 @@ namespace RFID_Modbus_Sample
             {
                 return;
             }
-            WriteData[7] = Convert.ToByte(Convert.ToInt16(txtSprayerDuration.Text) & 0xff);
-            WriteData[6] = Convert.ToByte(Convert.ToInt16(txtSprayerDuration.Text) >> 8);
+            WriteData[7] = Convert.ToByte(value & 0xff);
+            WriteData[6] = Convert.ToByte(value >> 8);
             Write = true;
 
         }
